@@ -3,6 +3,16 @@
 namespace Microsoft.Office.Interop.Outlook
 {
     [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("00063007-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifier()]
+    public interface Attachment
+    {
+    }
+    public enum OlItemType
+    {
+        olMailItem = 0
+    }
+    [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0006303C-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.TypeIdentifier()]
     public interface Attachments : System.Collections.IEnumerable
