@@ -41,7 +41,7 @@ namespace Application_Checker
 
 			}
 
-			_Item.Save();
+			_Item.Send();
 
 		}
 
