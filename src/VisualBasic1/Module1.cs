@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Office.Interop.Outlook;
 using _Application = Microsoft.Office.Interop.Outlook._Application;
@@ -30,14 +29,10 @@ namespace Application_Checker
 			_Item.To = sTo;
 			_Item.CC = sCC;
 
-			object path = sFilename;
-			string DisplayName = sDisplayname;
-
 			if (Operators.CompareString(sFilename, "", false) != 0)
 			{
-				int lengthOfFilename = Conversion.Int(sBody.Length);
 				Attachments oAttachments = _Item.Attachments;
-				Microsoft.Office.Interop.Outlook.Attachment oAttach = oAttachments.Add(path, Missing.Value, lengthOfFilename, DisplayName);
+				oAttachments.Add(sFilename, Missing.Value, sBody.Length, sDisplayname);
 
 			}
 
@@ -66,8 +61,7 @@ namespace Application_Checker
 			{
 				Console.WriteLine("Application is not running, starting application...");
 				wait2(2);
-				Process newProcess = new Process();
-				newProcess = Process.Start(@"C:\Users\appuser\Desktop\Stuffs\RefreshDatav2.exe", "");
+				Process.Start(@"C:\Users\appuser\Desktop\Stuffs\RefreshDatav2.exe", "");
 
 				Console.WriteLine("Sending email for notification purposes...");
 				wait2(2);
