@@ -46,30 +46,30 @@ namespace Application_Checker
 		public static void Main()
 		{
 			Console.WriteLine("Checking if application is running...");
-			wait2(2);
+			wait(2);
 			Process[] SearchAppRunning;
 			SearchAppRunning = Process.GetProcessesByName("RefreshDatav2");
 
 			if (SearchAppRunning.Count() > 0)
 			{
 				Console.WriteLine("Application is running...");
-				wait2(2);
+				wait(2);
 				Application.Exit();
 
 			}
 			else
 			{
 				Console.WriteLine("Application is not running, starting application...");
-				wait2(2);
+				wait(2);
 				Process.Start(@"C:\Users\appuser\Desktop\Stuffs\RefreshDatav2.exe", "");
 
 				Console.WriteLine("Sending email for notification purposes...");
-				wait2(2);
+				wait(2);
 				setEmailSend("Application Status Checker", "Initialized application status checker and restarted application. If you did not receive the email notification as to what time it restarted, please check the server.", "ops.one@company.example;ops.two@mail.example;ops.three@company.example", "", sFilesource, sName);
 			}
 		}
 
-		public static void wait2(int seconds)
+		public static void wait(int seconds)
 		{
 			int i = 0;
 			while (i <= checked(seconds * 100))
