@@ -2,10 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using Application_Checker;
 using Xunit;
 
-namespace VisualBasic1.Tests
+namespace Application_Checker.Tests
 {
 	// One class: both tests use the machine's process table, so they must not run at once.
 	public class Module1Tests
